@@ -60,12 +60,12 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.NotifyCounterInfo
         [SoapHeader("DevRptHeader2", Direction = SoapHeaderDirection.Out)]
         [SoapDocumentMethod("http://www.dradevio.com/service/OpenAPI-3-1#AppReqNotifyCounterInfo", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Bare)]
         [return: XmlElement("DevRptNotifyCounterInfo2", Namespace = "http://www.dradevio.com/service/OpenAPI-3-1")]
-        public TypeDevRptNotifyCounterInfo DevRptNotifyCounterInfo([XmlElement("DevRptNotifyCounterInfo", Namespace = "http://www.dradevio.com/service/OpenAPI-3-1")] TypeDevRptNotifyCounterInfo DevRptNotifyCounterInfo1)
+        public TypeDevRptNotifyCounterInfo2 DevRptNotifyCounterInfo([XmlElement("DevRptNotifyCounterInfo", Namespace = "http://www.dradevio.com/service/OpenAPI-3-1")] TypeDevRptNotifyCounterInfo DevRptNotifyCounterInfo1)
         {
             // With the Bare style, the argument is serialized directly as the body element
             // DevRptNotifyCounterInfo, not wrapped in a method element.
             var results = Invoke("DevRptNotifyCounterInfo", new object[] { DevRptNotifyCounterInfo1 });
-            return (TypeDevRptNotifyCounterInfo)results[0];
+            return (TypeDevRptNotifyCounterInfo2)results[0];
         }
 
         public IAsyncResult BeginDevRptNotifyCounterInfo(TypeDevRptNotifyCounterInfo DevRptNotifyCounterInfo1, AsyncCallback callback, object asyncState)

@@ -61,7 +61,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.NotifyJobTraceStatus {
     }
     
     /// <summary>
-    /// SOAP client for the job trace report. It exposes only the asynchronous start of the call.
+    /// SOAP client for the job trace report. It offers a blocking call and the asynchronous start of it.
     /// </summary>
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -92,6 +92,13 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.NotifyJobTraceStatus {
 
         [System.Web.Services.Protocols.SoapHeaderAttribute("DevRptHeader")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.dradevio.com/service/OpenAPI-3-1#DevRptNotifyJobTraceStatus", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute("DevRptNotifyJobTraceStatus2", Namespace="http://www.dradevio.com/service/OpenAPI-3-1")]
+        public TypeDevRptNotifyJobTraceStatus2 DevRptNotifyJobTraceStatus([System.Xml.Serialization.XmlElementAttribute("DevRptNotifyJobTraceStatus", Namespace="http://www.dradevio.com/service/OpenAPI-3-1")] TypeDevRptNotifyJobTraceStatus DevRptNotifyJobTraceStatus1) {
+            object[] results = this.Invoke("DevRptNotifyJobTraceStatus", new object[] {
+                        DevRptNotifyJobTraceStatus1});
+            return ((TypeDevRptNotifyJobTraceStatus2)(results[0]));
+        }
+
         public System.IAsyncResult BeginDevRptNotifyJobTraceStatus(TypeDevRptNotifyJobTraceStatus DevRptNotifyJobTraceStatus1, System.AsyncCallback callback, object asyncState) {
             // Starts the call without blocking. The callback gets the IAsyncResult, and asyncState
             // comes back unchanged on it.
@@ -99,6 +106,11 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.NotifyJobTraceStatus {
                         DevRptNotifyJobTraceStatus1}, callback, asyncState);
         }
 
+    }
+
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-1")]
+    public class TypeDevRptNotifyJobTraceStatus2 {
     }
 
     /// <summary>
