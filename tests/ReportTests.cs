@@ -240,7 +240,7 @@ namespace DevRptProxy.Tests
             Assert.Equal("PrinterStatus={Status=Error1 Detail=PaperEmptyTray2 ErrorCode=7102} ScannerStatus={Status=Ready ErrorCode=0}"
                 + " SystemStatus={AdminMode=true DeviceLock=false} PowerStatus={Sleep=true}", Values(report.Body));
             Assert.NotSame(sent, proxy.DevRptHeader);
-            AssertEchoed(proxy.DevRptHeader.ApplicationID, proxy.DevRptHeader.Version.Major, proxy.DevRptHeader.Version.Minor, AppManagementId);
+            Assert.Equal(new long[] { ApplicationId, Major, Minor }, new long[] { proxy.DevRptHeader.ApplicationID, proxy.DevRptHeader.Version.Major, proxy.DevRptHeader.Version.Minor });
         }
 
         [Fact]
