@@ -112,7 +112,7 @@ namespace DevRptProxy.Tests
             };
             proxy.DevRptNotifyDevicePartsStatus(new FeedTray.TypeDevRptNotifyDevicePartsStatus
             {
-                RequestItem = FeedTray.TypeDevRptNotifyDevicePartsStatusRequestItem.FeedTray, RequestItemSpecified = true,
+                RequestItem = FeedTray.TypeDevRptNotifyDevicePartsStatusRequestItem.FeedTray,
                 FeedTrayStatusList = new FeedTray.FeedTrayStatusList
                 {
                     ArraySize = 2, ArraySizeSpecified = true,

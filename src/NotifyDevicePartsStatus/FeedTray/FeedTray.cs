@@ -209,11 +209,11 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.NotifyDevicePartsStatus.FeedTray
         public TypeDevRptNotifyDevicePartsStatusRequestItem RequestItem;
 
         /// <summary>
-        /// RequestItem is a class here, so the serializer does not treat this flag as its Specified
-        /// pair. Null alone decides whether the element is omitted.
+        /// The serializer treats this flag as RequestItem's Specified pair, so it starts true and the
+        /// required RequestItem is sent, as in the other parts' reports, unless a caller clears it.
         /// </summary>
         [XmlIgnore]
-        public bool RequestItemSpecified;
+        public bool RequestItemSpecified = true;
 
         [XmlElement(Form = XmlSchemaForm.Unqualified)]
         public FeedTrayStatusList FeedTrayStatusList;
