@@ -266,4 +266,19 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.NotifyDeviceStatus2 {
         
         Unidentified,
     }
+    
+    /// <summary>
+    /// On/off state for the device status report. It has the same names as the parts-status enums
+    /// but is a distinct type.
+    /// </summary>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-1")]
+    public enum EnumOnOff {
+        
+        On,
+        
+        Off,
+        
+        Unidentified,
+    }
 }

@@ -434,24 +434,4 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.NotifyDevicePartsStatus.Platen {
     }
 }
 
-namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.NotifyDeviceStatus2 {
-    using System.Xml.Serialization;
-    
-    
-    /// <summary>
-    /// On/off state for the device status report. It has the same names as the parts-status enums
-    /// but is a distinct type.
-    /// </summary>
-    [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-1")]
-    public enum EnumOnOff {
-        
-        On,
-        
-        Off,
-        
-        Unidentified,
-    }
-}
-
 #pragma warning restore 1591
