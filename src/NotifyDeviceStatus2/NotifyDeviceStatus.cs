@@ -98,7 +98,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.NotifyDeviceStatus2 {
         /// ErrorCode has no Specified flag, so it is always sent, with 0 when never assigned.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public Int64 ErrorCode;
+        public long ErrorCode;
     }
     
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-3-1")]
@@ -124,6 +124,6 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.NotifyDeviceStatus2 {
         /// Always serialized, with 0 when never assigned, since it has no Specified flag.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public Int64 ErrorCode;
+        public long ErrorCode;
     }
 }

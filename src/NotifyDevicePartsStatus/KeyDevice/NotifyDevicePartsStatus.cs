@@ -135,13 +135,13 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.NotifyDevicePartsStatus.KeyDevice
         /// never assigned.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public System.Boolean Status;
+        public bool Status;
         
         /// <summary>
         /// Installed is written only when InstalledSpecified is true.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public System.Boolean Installed;
+        public bool Installed;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool InstalledSpecified;

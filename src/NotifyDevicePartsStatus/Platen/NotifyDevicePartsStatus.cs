@@ -96,13 +96,13 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.NotifyDevicePartsStatus.Platen {
         /// one is sent.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public System.Boolean PaperExist;
+        public bool PaperExist;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool PaperExistSpecified;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public System.Boolean Open;
+        public bool Open;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool OpenSpecified;
